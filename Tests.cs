@@ -5,7 +5,8 @@ public class Admob_interTests {
         var admob = Game.Begin ();
         int shown = 0;
         for (int i = 0; i < 100; i++) {
-            var ad = admob.interstitial; Assert.True (ad.IsLoaded ());
+            var ad = admob.interstitial;
+            Assert.True (ad.IsLoaded ());
             admob.interstitial_show ();
             if (admob.interstitial != ad) { shown++; Assert.False (ad.IsLoaded ()); }
         }

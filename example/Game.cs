@@ -7,6 +7,7 @@ public static class Game {
         return admob;
     }
     static void Main () {
-        var admob = Begin (); for (int i = 0; i < 6; i++) admob.interstitial_show ();
+        var admob = Begin ();
+        for (int i = 0; i < 6; i++) admob.interstitial_show ();
     }
 }
